@@ -12,7 +12,7 @@ using Java.Lang;
 
 namespace Com.Devexpress.Dxgrid.Models.Columns {
 	[global::Android.Runtime.Register ("com/devexpress/dxgrid/models/columns/CheckBoxColumnModel", DoNotGenerateAcw=true)]
-	public class CheckBoxColumnModel : global::DevExpress.XamarinAndroid.Grid.GridColumnModel {
+	public class CheckBoxColumnModel : global::Com.Devexpress.Dxgrid.Models.Columns.GridColumnModel {
 
 		/// <summary>
 		/// Hides the base value so that code in this class finds this JNI class and not the

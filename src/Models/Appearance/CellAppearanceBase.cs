@@ -1,0 +1,53 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.XamarinAndroid.Grid.Appearance
+{
+	/// <summary>
+	/// Managed peer of the Java CellAppearanceBase. An appearance with a cell container's look; a column's header appearance is one.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/devexpress/dxgrid/models/appearance/CellAppearanceBase", DoNotGenerateAcw=true)]
+	public class CellAppearanceBase : global::DevExpress.XamarinAndroid.Grid.Appearance.AppearanceBase, global::Com.Devexpress.Dxgrid.Appearance.IGridCellContainerAppearance {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxgrid/models/appearance/CellAppearanceBase", typeof (CellAppearanceBase));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// Wraps an existing Java object without creating a new one.
+		/// </summary>
+		protected CellAppearanceBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe CellAppearanceBase () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+			if (Handle != IntPtr.Zero)
+				return;
+
+			// GetType() gives a managed subclass its own Java class.
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), (JniArgumentValue*) null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, (JniArgumentValue*) null);
+		}
+	}
+}

@@ -1,0 +1,5 @@
+using System;
+
+// The native signature that Java calls a connector's delegate with: the JNIEnv, the receiver and an int.
+[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
+internal delegate void _JniMarshal_PPI_V (IntPtr jnienv, IntPtr klass, int p0);
