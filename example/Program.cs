@@ -3,6 +3,7 @@
 using System;
 using Com.Devexpress.Dxgrid.Models.Columns;
 using DevExpress.XamarinAndroid.Grid;
+using DevExpress.XamarinAndroid.Grid.Appearance;
 
 static void Show (string title, GridColumnModel column)
 	=> Console.WriteLine ($"{title}: field {column.FieldName}, caption {column.Caption}, width {column.GridColumnWidth}, "
@@ -18,3 +19,66 @@ Show ("4 arguments", new TextColumnModel ("Age", "Age", new GridLength (60), Col
 Show ("6 arguments", new TextColumnModel ("Notes", "Notes", null, ColumnSortOrder.Descending, FixedStyle.Left, LineBreakMode.WordWrap));
 name.LineBreakMode = LineBreakMode.WordWrap;
 Console.WriteLine ($"Line break mode set on Name: {name.LineBreakMode}");
+
+// Jobs 2-6: one column of each other kind, with the providers Java makes or keeps.
+Console.WriteLine ("== Column kinds");
+var caller = new CallerProvider ();
+GridColumnModel[] kinds = [
+	new DateTimeColumnModel ("Born", "Birthday", new GridLength (90), ColumnSortOrder.Ascending, FixedStyle.None, LineBreakMode.NoWrap),
+	new CheckBoxColumnModel ("Done", "Done", new GridLength (40)),
+	new ImageColumnModel ("Photo", "Photo"),
+	new PickerColumnModel ("Size", "Size", new GridLength (70), null, null, caller, null),
+	new TemplateColumnModel ("Tag", "Tag", caller, null),
+];
+foreach (var column in kinds) {
+	Show (column.GetType ().Name, column);
+	Console.WriteLine ($"  view {column.ViewProvider}, editor {column.EditViewProvider?.ToString () ?? "none"}, "
+		+ $"alignment {column.HorizontalContentAlignment}, gestures {column.HandleGesturesInternally}"
+		+ (column is TemplateColumnModel template ? $", display template {template.IsHasDisplayTemplate}" : ""));
+}
+
+// Job 7: the layout and look settings of one column, read back from Java.
+Console.WriteLine ("== Column settings");
+var settings = new TextColumnModel ("City", "City");
+Console.WriteLine ($"Before: gravity {settings.Gravity}, horizontal {settings.HorizontalContentAlignment} (base {settings.BaseHorizontalContentAlignment}), "
+	+ $"show filter icon {settings.IsShowFilterIcon ()?.ToString () ?? "null"}");
+settings.AllowAutoFilter = false;
+(settings.ColumnIndex, settings.RowIndex, settings.ColumnSpan, settings.RowSpan) = (1, 2, 3, 1);
+settings.HorizontalContentAlignment = ContentAlignment.End;
+settings.VerticalContentAlignment = ContentAlignment.Start;
+settings.CellAppearance = new CellAppearance ();
+settings.SetHeaderAppearance (new CellAppearanceBase ());
+settings.HeaderCaptionLineBreakMode = LineBreakMode.NoWrap;
+settings.SetShowFilterIcon (new Java.Lang.Boolean (true));
+settings.EditViewProvider = caller;
+Console.WriteLine ($"After: auto filter {settings.AllowAutoFilter}, column {settings.ColumnIndex} span {settings.ColumnSpan}, row {settings.RowIndex} span {settings.RowSpan}, "
+	+ $"alignment {settings.HorizontalContentAlignment}/{settings.VerticalContentAlignment}, gravity {settings.Gravity}, "
+	+ $"header line break {settings.HeaderCaptionLineBreakMode}, show filter icon {settings.IsShowFilterIcon ()}");
+Console.WriteLine ($"  cells {settings.CellAppearance}, header {settings.HeaderAppearance}, header text {settings.GridHeaderTextAppearance}");
+Console.WriteLine ($"  view {settings.ViewProvider}, editor {settings.EditViewProvider}");
+
+// Job 9: a custom column whose override Java reaches, and one calling the base.
+Console.WriteLine ("== Custom columns");
+Console.WriteLine ($"Override: view {new OwnDisplayColumn (caller).ViewProvider}");
+Console.WriteLine ($"Base call: view {new BaseCallingColumn ().ViewProvider}");
+
+/// <summary>A caller's own provider: Android's build, or here the stand-in, makes its Java class.</summary>
+class CallerProvider : Java.Lang.Object, IViewProvider, IEditViewProvider, IPickerDataProvider { }
+
+class OwnDisplayColumn (IViewProvider display) : TextColumnModel ("Name", "Name")
+{
+	protected override IViewProvider? CreateViewProvider ()
+	{
+		Console.WriteLine ("  (Java called OwnDisplayColumn.CreateViewProvider)");
+		return display;
+	}
+}
+
+class BaseCallingColumn () : TextColumnModel ("Name", "Name")
+{
+	protected override IViewProvider? CreateViewProvider ()
+	{
+		Console.WriteLine ("  (Java called BaseCallingColumn.CreateViewProvider, which calls the base)");
+		return base.CreateViewProvider ();
+	}
+}
