@@ -1,9 +1,15 @@
 // The library's one short example: each job of the bindings, run on the stand-in (stubs/), printing
 // what the Java side gives back.
 using System;
+using System.Collections.Generic;
+using Android.App;
+using Android.Graphics;
+using Android.Runtime;
+using Com.Devexpress.Dxgrid.Editform;
 using Com.Devexpress.Dxgrid.Models.Columns;
 using DevExpress.XamarinAndroid.Grid;
 using DevExpress.XamarinAndroid.Grid.Appearance;
+using Host;
 
 static void Show (string title, GridColumnModel column)
 	=> Console.WriteLine ($"{title}: field {column.FieldName}, caption {column.Caption}, width {column.GridColumnWidth}, "
@@ -61,6 +67,46 @@ Console.WriteLine ($"  view {settings.ViewProvider}, editor {settings.EditViewPr
 Console.WriteLine ("== Custom columns");
 Console.WriteLine ($"Override: view {new OwnDisplayColumn (caller).ViewProvider}");
 Console.WriteLine ($"Base call: view {new BaseCallingColumn ().ViewProvider}");
+
+// Jobs 8 and 10: an edit form on one row of a three-field data provider; Id is read-only and City
+// is drawn with a per-row appearance that Java asks the column's C# provider for.
+Console.WriteLine ("== Edit form");
+var rows = new List<Dictionary<string, string>> {
+	new () { ["Name"] = "Ann", ["City"] = "Oslo", ["Id"] = "1" },
+	new () { ["Name"] = "Bob", ["City"] = "Rome", ["Id"] = "2" },
+};
+var cityColumn = new TextColumnModel ("City", "City") { CustomAppearanceProvider = new RowAppearance () };
+var data = Java.Lang.Object.GetObject<IDataProvider> (GridHost.NewDataProvider (rows), JniHandleOwnership.TransferLocalRef)!;
+var form = new GridEditFormView (Application.Context, data, new List<GridEditFormViewInfo> {
+	new (new TextColumnModel ("Name", "Name"), "Full name", false),
+	new (cityColumn, "Town", false),
+	new (new TextColumnModel ("Id", "Id"), "Number", true),
+}, 1, new CellAppearance (), new Rect (8, 4, 8, 4));
+void Print (string title)
+{
+	Console.WriteLine (title);
+	foreach (var line in GridHost.Draw (form))
+		Console.WriteLine ("  " + line);
+}
+Print ("Row 1:");
+GridHost.Type (form, "City", "Paris");
+form.Commit ();
+Console.WriteLine ($"After typing Paris into Town and Commit, row 1 holds: {string.Join (", ", rows [1])}");
+GridHost.Type (form, "Name", "");
+form.UpdateValidation ();
+Print ("After emptying Full name and UpdateValidation:");
+
+/// <summary>Gives each row its own appearance, made once a row.</summary>
+class RowAppearance : Java.Lang.Object, ICustomAppearanceProvider
+{
+	readonly Dictionary<int, AppearanceBase> looks = new ();
+
+	public AppearanceBase GetCustomAppearance (int row)
+	{
+		Console.WriteLine ($"  (Java asked RowAppearance for row {row})");
+		return looks.TryGetValue (row, out var look) ? look : looks [row] = new CellAppearance ();
+	}
+}
 
 /// <summary>A caller's own provider: Android's build, or here the stand-in, makes its Java class.</summary>
 class CallerProvider : Java.Lang.Object, IViewProvider, IEditViewProvider, IPickerDataProvider { }
