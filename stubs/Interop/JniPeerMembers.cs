@@ -2,7 +2,6 @@
 // class, its constructors, instance methods and static fields, called on the stand-in's JVM
 // (stubs/Jvm) with JNI's dispatch rules.
 using System;
-using Android.Runtime;
 using Jvm;
 
 namespace Java.Interop

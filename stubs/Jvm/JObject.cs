@@ -70,8 +70,6 @@ namespace Jvm
 		internal readonly Dictionary<string, JavaBody> Ctors = new ();
 		internal readonly Dictionary<string, JObject?> Statics = new ();
 
-		internal bool IsInterface => Backing == null;
-
 		internal bool IsAssignableTo (JClass other)
 		{
 			if (this == other)
