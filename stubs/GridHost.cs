@@ -29,7 +29,7 @@ namespace Host
 		public static IReadOnlyList<string> Draw (Java.Lang.Object form)
 			=> FormOf (form).Editors.Select (e => $"{e.Caption}: {e.Text}"
 				+ (e.ReadOnly ? " [read-only]" : "") + (e.Invalid ? " [invalid]" : "")
-				+ $" (appearance {(e.Appearance == null ? "none" : Vm.CallString (e.Appearance, "toString.()Ljava/lang/String;"))})").ToList ();
+				+ $" (appearance {(e.Appearance == null ? "none" : Vm.JavaToString (e.Appearance))})").ToList ();
 
 		static GridEditFormView FormOf (Java.Lang.Object form) => (GridEditFormView) Vm.Resolve (form.Handle)!;
 	}

@@ -60,6 +60,6 @@ namespace Jvm.Grid
 	internal sealed class PickerEditViewProvider (JObject? items) : JObject, EditViewProvider
 	{
 		[JavaMethod ("toString.()Ljava/lang/String;")]
-		string JavaToString () => $"{Class.Name.Replace ('/', '.')}({(items == null ? "null" : Vm.CallString (items, "toString.()Ljava/lang/String;"))})";
+		string JavaToString () => $"{Class.JavaName}({(items == null ? "null" : Vm.JavaToString (items))})";
 	}
 }

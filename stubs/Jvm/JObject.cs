@@ -32,7 +32,7 @@ namespace Jvm
 		void Init () { }
 
 		[JavaMethod ("toString.()Ljava/lang/String;")]
-		string JavaToString () => Class.Name.Replace ('/', '.') + "@" + Id.ToString ("x");
+		string JavaToString () => Class.JavaName + "@" + Id.ToString ("x");
 	}
 
 	[JavaClass ("java/lang/String")]
@@ -61,6 +61,8 @@ namespace Jvm
 	internal sealed class JClass (string name, JClass? super, JClass[] interfaces, Type? backing) : JObject
 	{
 		internal readonly string Name = name;
+		/// <summary>The name as Java's getName gives it, with dots.</summary>
+		internal string JavaName => Name.Replace ('/', '.');
 		internal readonly JClass? Super = super;
 		internal readonly JClass[] Interfaces = interfaces;
 		/// <summary>The C# type whose instances play this class's objects (null for an interface);
@@ -124,13 +126,8 @@ namespace Jvm
 				var values = new object? [parameters.Length];
 				for (int i = 0; i < values.Length; i++)
 					values [i] = parameters [i].ParameterType == typeof (string) ? ((JString?) args [i])?.Value : args [i];
-				try {
-					var result = m.Invoke (self, values);
-					return result is string text ? new JString (text) : result;
-				} catch (TargetInvocationException e) when (e.InnerException != null) {
-					System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw (e.InnerException);
-					throw;
-				}
+				var result = m.Invoke (self, BindingFlags.DoNotWrapExceptions, null, values, null);
+				return result is string text ? new JString (text) : result;
 			};
 		}
 	}

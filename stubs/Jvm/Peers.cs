@@ -91,15 +91,12 @@ namespace Jvm
 				for (int i = 0; i < args.Length; i++)
 					jni [i + 2] = kinds [i] == 'L' ? Vm.NewReference ((JObject?) args [i]) : args [i];
 				try {
-					var result = handler.DynamicInvoke (jni);
+					var result = handler.Method.Invoke (handler.Target, BindingFlags.DoNotWrapExceptions, null, jni, null);
 					if (returns != 'L')
 						return result;
 					var value = Vm.Resolve ((IntPtr) result!);
 					Vm.DeleteReference ((IntPtr) result!);
 					return value;
-				} catch (TargetInvocationException e) when (e.InnerException != null) {
-					System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw (e.InnerException);
-					throw;
 				} finally {
 					Vm.DeleteReference ((IntPtr) jni [1]!);
 					for (int i = 0; i < args.Length; i++)

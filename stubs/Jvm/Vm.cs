@@ -113,6 +113,9 @@ namespace Jvm
 
 		internal static string? CallString (JObject self, string id, params object?[] args) => ((JString?) Call (self, id, args))?.Value;
 
+		/// <summary>Java's toString, called virtually.</summary>
+		internal static string JavaToString (JObject self) => CallString (self, "toString.()Ljava/lang/String;")!;
+
 		// JNI signatures and values.
 
 		/// <summary>The kinds of a method's parameters: 'L' for any reference, else the primitive's letter.</summary>

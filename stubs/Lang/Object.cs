@@ -63,11 +63,8 @@ namespace Java.Lang
 				if (target.Peer is T bound)
 					return bound;
 				var type = Peers.PeerType (target.Class, typeof (T));
-				return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+				return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions,
 					null, [handle, JniHandleOwnership.DoNotTransfer], null)!;
-			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw (e.InnerException);
-				throw;
 			} finally {
 				JNIEnv.Release (handle, transfer);
 			}
@@ -75,7 +72,7 @@ namespace Java.Lang
 
 		/// <summary>Java's toString, called virtually.</summary>
 		public override string? ToString ()
-			=> handle == IntPtr.Zero ? base.ToString () : Vm.CallString (Vm.Resolve (handle)!, "toString.()Ljava/lang/String;");
+			=> handle == IntPtr.Zero ? base.ToString () : Vm.JavaToString (Vm.Resolve (handle)!);
 
 		public void Dispose ()
 		{

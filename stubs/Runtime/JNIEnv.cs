@@ -40,7 +40,7 @@ namespace Android.Runtime
 
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => Vm.Resolve (obj)!.Class.IsAssignableTo ((JClass) Vm.Resolve (clazz)!);
 
-		public static string GetClassNameFromInstance (IntPtr jobject) => Vm.Resolve (jobject)!.Class.Name.Replace ('/', '.');
+		public static string GetClassNameFromInstance (IntPtr jobject) => Vm.Resolve (jobject)!.Class.JavaName;
 
 		/// <summary>Looks the method up from the class upward; a missing one throws NoSuchMethodError.</summary>
 		public static IntPtr GetMethodID (IntPtr jclass, string name, string signature)
