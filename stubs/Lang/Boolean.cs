@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Java.Lang.Boolean: the peer of a java.lang.Boolean (stubs/Jvm/JBoolean.cs).
+// Stand-in for Mono.Android's Java.Lang.Boolean: the peer of a java.lang.Boolean (stubs/Jvm/JavaLibrary.cs).
 using System;
 using Android.Runtime;
 using Java.Interop;
