@@ -1,3 +1,6 @@
+using System;
+using Android.Runtime;
+using Com.Devexpress.Dxgrid.Editform;
 using Com.Devexpress.Dxgrid.Models.Columns;
 using DevExpress.XamarinAndroid.Grid;
 using Xunit;
@@ -14,6 +17,21 @@ public class CustomColumnTests
 	class BaseCallingColumn () : TextColumnModel ("Name", "Name")
 	{
 		public int Calls;
+
+		protected override IViewProvider? CreateViewProvider ()
+		{
+			Calls++;
+			return base.CreateViewProvider ();
+		}
+	}
+
+	class ReactivatedColumn : TextColumnModel
+	{
+		public int Calls;
+
+		public ReactivatedColumn () : base ("Name", "Name") { }
+
+		ReactivatedColumn (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		protected override IViewProvider? CreateViewProvider ()
 		{
@@ -58,5 +76,16 @@ public class CustomColumnTests
 		Assert.Same (column.Editor, column.EditViewProvider);
 		Assert.Equal ("Code", column.Caption);
 		Assert.Same (ColumnSortOrder.None, column.SortOrder);
+	}
+
+	[Fact]
+	public void JavaStillReachesTheOverrideAfterThePeerIsDisposed ()
+	{
+		var info = new GridEditFormViewInfo (new ReactivatedColumn (), "Name", false);
+		info.GridColumnModel.Dispose ();
+
+		var again = Assert.IsType<ReactivatedColumn> (info.GridColumnModel);
+		Assert.Contains (".TextViewProvider@", again.ViewProvider!.ToString ());
+		Assert.Equal (1, again.Calls);
 	}
 }

@@ -106,11 +106,15 @@ namespace Jvm
 			};
 		}
 
-		/// <summary>The type of a new peer for a Java object wanted as <paramref name="wanted"/>: the most
-		/// derived registered type of its class (then of its interfaces) that is one, an abstract type
-		/// or interface giving its invoker; failing all, the wanted type's own invoker.</summary>
+		/// <summary>The type of a new peer for a Java object wanted as <paramref name="wanted"/>: the managed
+		/// type its class was made for, as Android's type map gives it; else the most derived registered
+		/// type of its class (then of its interfaces) that is one, an abstract type or interface giving
+		/// its invoker; failing all, the wanted type's own invoker.</summary>
 		internal static Type PeerType (JClass c, Type wanted)
 		{
+			lock (gate)
+				if (classOf.FirstOrDefault (p => p.Value == c && Registration (p.Key) == null).Key is { } made && wanted.IsAssignableFrom (made))
+					return made;
 			var map = TypeMap ();
 			var interfaces = new List<JClass> ();
 			for (var k = c; k != null; k = k.Super) {
