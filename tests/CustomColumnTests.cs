@@ -14,24 +14,13 @@ public class CustomColumnTests
 		protected override IViewProvider? CreateViewProvider () => Display;
 	}
 
-	class BaseCallingColumn () : TextColumnModel ("Name", "Name")
+	class BaseCallingColumn : TextColumnModel
 	{
 		public int Calls;
 
-		protected override IViewProvider? CreateViewProvider ()
-		{
-			Calls++;
-			return base.CreateViewProvider ();
-		}
-	}
+		public BaseCallingColumn () : base ("Name", "Name") { }
 
-	class ReactivatedColumn : TextColumnModel
-	{
-		public int Calls;
-
-		public ReactivatedColumn () : base ("Name", "Name") { }
-
-		ReactivatedColumn (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		BaseCallingColumn (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		protected override IViewProvider? CreateViewProvider ()
 		{
@@ -81,10 +70,10 @@ public class CustomColumnTests
 	[Fact]
 	public void JavaStillReachesTheOverrideAfterThePeerIsDisposed ()
 	{
-		var info = new GridEditFormViewInfo (new ReactivatedColumn (), "Name", false);
+		var info = new GridEditFormViewInfo (new BaseCallingColumn (), "Name", false);
 		info.GridColumnModel.Dispose ();
 
-		var again = Assert.IsType<ReactivatedColumn> (info.GridColumnModel);
+		var again = Assert.IsType<BaseCallingColumn> (info.GridColumnModel);
 		Assert.Contains (".TextViewProvider@", again.ViewProvider!.ToString ());
 		Assert.Equal (1, again.Calls);
 	}
