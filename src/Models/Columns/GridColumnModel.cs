@@ -693,7 +693,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 					const string __id = "setHeaderCaptionLineBreakMode.(Lcom/devexpress/dxgrid/models/LineBreakMode;)V";
 					try {
 						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-						__args [0] = new JniArgumentValue (((global::Java.Lang.Object) value) == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+						__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 						_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 					} finally {
 						GC.KeepAlive (value);
@@ -751,7 +751,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 					const string __id = "setHorizontalContentAlignment.(Lcom/devexpress/dxgrid/models/ContentAlignment;)V";
 					try {
 						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-						__args [0] = new JniArgumentValue (((global::Java.Lang.Object) value) == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+						__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 						_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 					} finally {
 						GC.KeepAlive (value);
@@ -937,7 +937,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 					const string __id = "setVerticalContentAlignment.(Lcom/devexpress/dxgrid/models/ContentAlignment;)V";
 					try {
 						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-						__args [0] = new JniArgumentValue (((global::Java.Lang.Object) value) == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+						__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 						_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 					} finally {
 						GC.KeepAlive (value);
@@ -1072,7 +1072,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 			const string __id = "setHeaderAppearance.(Lcom/devexpress/dxgrid/models/appearance/CellAppearanceBase;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((headerAppearance == null) ? IntPtr.Zero : ((global::Java.Lang.Object) headerAppearance).Handle);
+				__args [0] = new JniArgumentValue ((headerAppearance == null) ? IntPtr.Zero : headerAppearance.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the argument alive until Java has finished with its raw handle.
@@ -1109,7 +1109,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 			const string __id = "setShowFilterIcon.(Ljava/lang/Boolean;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((showFilterIcon == null) ? IntPtr.Zero : ((global::Java.Lang.Object) showFilterIcon).Handle);
+				__args [0] = new JniArgumentValue ((showFilterIcon == null) ? IntPtr.Zero : showFilterIcon.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the boxed value reachable until the Java call has returned.
@@ -1186,7 +1186,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 				__args [0] = new JniArgumentValue (native_fieldName);
 				__args [1] = new JniArgumentValue (native_caption);
 				// A null width reaches the Java constructor as a Java null.
-				__args [2] = new JniArgumentValue (gridColumnWidth == null ? IntPtr.Zero : ((global::Java.Lang.Object) gridColumnWidth).Handle);
+				__args [2] = new JniArgumentValue (gridColumnWidth == null ? IntPtr.Zero : gridColumnWidth.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Lcom/devexpress/dxgrid/models/GridLength;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Lcom/devexpress/dxgrid/models/GridLength;)V", this, __args);
@@ -1223,10 +1223,10 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (native_fieldName);
 				__args [1] = new JniArgumentValue (native_caption);
-				__args [2] = new JniArgumentValue (gridColumnWidth == null ? IntPtr.Zero : ((global::Java.Lang.Object) gridColumnWidth).Handle);
+				__args [2] = new JniArgumentValue (gridColumnWidth == null ? IntPtr.Zero : gridColumnWidth.Handle);
 				// A null sort order is passed to Java as null. What Java does with it is up to the
 				// Java constructor.
-				__args [3] = new JniArgumentValue (sortOrder == null ? IntPtr.Zero : ((global::Java.Lang.Object) sortOrder).Handle);
+				__args [3] = new JniArgumentValue (sortOrder == null ? IntPtr.Zero : sortOrder.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Lcom/devexpress/dxgrid/models/GridLength;Lcom/devexpress/dxgrid/models/ColumnSortOrder;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Lcom/devexpress/dxgrid/models/GridLength;Lcom/devexpress/dxgrid/models/ColumnSortOrder;)V", this, __args);
@@ -1263,11 +1263,11 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
 				__args [0] = new JniArgumentValue (native_fieldName);
 				__args [1] = new JniArgumentValue (native_caption);
-				__args [2] = new JniArgumentValue (gridColumnWidth == null ? IntPtr.Zero : ((global::Java.Lang.Object) gridColumnWidth).Handle);
-				__args [3] = new JniArgumentValue (sortOrder == null ? IntPtr.Zero : ((global::Java.Lang.Object) sortOrder).Handle);
+				__args [2] = new JniArgumentValue (gridColumnWidth == null ? IntPtr.Zero : gridColumnWidth.Handle);
+				__args [3] = new JniArgumentValue (sortOrder == null ? IntPtr.Zero : sortOrder.Handle);
 				// A null fixed style is passed to Java as null, the same as the width and sort
 				// order.
-				__args [4] = new JniArgumentValue (fixedStyle == null ? IntPtr.Zero : ((global::Java.Lang.Object) fixedStyle).Handle);
+				__args [4] = new JniArgumentValue (fixedStyle == null ? IntPtr.Zero : fixedStyle.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Lcom/devexpress/dxgrid/models/GridLength;Lcom/devexpress/dxgrid/models/ColumnSortOrder;Lcom/devexpress/dxgrid/models/FixedStyle;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Lcom/devexpress/dxgrid/models/GridLength;Lcom/devexpress/dxgrid/models/ColumnSortOrder;Lcom/devexpress/dxgrid/models/FixedStyle;)V", this, __args);

@@ -102,7 +102,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns
 				id_getCustomAppearance_I = JNIEnv.GetMethodID (class_ref, "getCustomAppearance", "(I)Lcom/devexpress/dxgrid/models/appearance/AppearanceBase;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return global::Java.Lang.Object.GetObject<global::DevExpress.XamarinAndroid.Grid.Appearance.AppearanceBase> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getCustomAppearance_I, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::DevExpress.XamarinAndroid.Grid.Appearance.AppearanceBase> (JNIEnv.CallObjectMethod (Handle, id_getCustomAppearance_I, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

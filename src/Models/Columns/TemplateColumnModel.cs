@@ -78,10 +78,10 @@ namespace Com.Devexpress.Dxgrid.Models.Columns
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [8];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_fieldName);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_caption);
-				__args [2] = new global::Java.Interop.JniArgumentValue ((gridColumnWidth == null) ? IntPtr.Zero : ((global::DevExpress.XamarinAndroid.Grid.GridLength) gridColumnWidth).Handle);
-				__args [3] = new global::Java.Interop.JniArgumentValue ((columnSortOrder == null) ? IntPtr.Zero : ((global::Java.Lang.Object) columnSortOrder).Handle);
-				__args [4] = new global::Java.Interop.JniArgumentValue ((fixedStyle == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fixedStyle).Handle);
-				__args [5] = new global::Java.Interop.JniArgumentValue ((lineBreakMode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) lineBreakMode).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((gridColumnWidth == null) ? IntPtr.Zero : gridColumnWidth.Handle);
+				__args [3] = new global::Java.Interop.JniArgumentValue ((columnSortOrder == null) ? IntPtr.Zero : columnSortOrder.Handle);
+				__args [4] = new global::Java.Interop.JniArgumentValue ((fixedStyle == null) ? IntPtr.Zero : fixedStyle.Handle);
+				__args [5] = new global::Java.Interop.JniArgumentValue ((lineBreakMode == null) ? IntPtr.Zero : lineBreakMode.Handle);
 				__args [6] = new global::Java.Interop.JniArgumentValue ((viewProvider == null) ? IntPtr.Zero : ((global::Java.Lang.Object) viewProvider).Handle);
 				__args [7] = new global::Java.Interop.JniArgumentValue ((editViewProvider == null) ? IntPtr.Zero : ((global::Java.Lang.Object) editViewProvider).Handle);
 				// GetType() is used instead of the declared type so a managed subclass gets its
@@ -122,7 +122,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [5];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_fieldName);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_caption);
-				__args [2] = new global::Java.Interop.JniArgumentValue ((gridColumnWidth == null) ? IntPtr.Zero : ((global::DevExpress.XamarinAndroid.Grid.GridLength) gridColumnWidth).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((gridColumnWidth == null) ? IntPtr.Zero : gridColumnWidth.Handle);
 				__args [3] = new global::Java.Interop.JniArgumentValue ((viewProvider == null) ? IntPtr.Zero : ((global::Java.Lang.Object) viewProvider).Handle);
 				__args [4] = new global::Java.Interop.JniArgumentValue ((editViewProvider == null) ? IntPtr.Zero : ((global::Java.Lang.Object) editViewProvider).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Lcom/devexpress/dxgrid/models/GridLength;Lcom/devexpress/dxgrid/providers/ViewProvider;Lcom/devexpress/dxgrid/providers/EditViewProvider;)V", this.GetType (), __args);
