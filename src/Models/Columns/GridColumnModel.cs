@@ -125,8 +125,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 					// managed subclass, the call is made nonvirtually, so a base call from an
 					// override reaches the Java implementation instead of looping back through the
 					// override.
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 
 			[Register ("setAllowAutoFilter", "(Z)V", "GetSetAllowAutoFilter_ZHandler")]
@@ -294,8 +293,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 			[Register ("getColumnIndex", "()I", "GetGetColumnIndexHandler")]
 			get {
 				const string __id = "getColumnIndex.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 
 			[Register ("setColumnIndex", "(I)V", "GetSetColumnIndex_IHandler")]
@@ -347,8 +345,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 			[Register ("getColumnSpan", "()I", "GetGetColumnSpanHandler")]
 			get {
 				const string __id = "getColumnSpan.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 
 			[Register ("setColumnSpan", "(I)V", "GetSetColumnSpan_IHandler")]
@@ -526,8 +523,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 			[Register ("getGravity", "()I", "GetGetGravityHandler")]
 			get {
 				const string __id = "getGravity.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -610,8 +606,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 			[Register ("getHandleGesturesInternally", "()Z", "GetGetHandleGesturesInternallyHandler")]
 			get {
 				const string __id = "getHandleGesturesInternally.()Z";
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -798,8 +793,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 			[Register ("getRowIndex", "()I", "GetGetRowIndexHandler")]
 			get {
 				const string __id = "getRowIndex.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 
 			[Register ("setRowIndex", "(I)V", "GetSetRowIndex_IHandler")]
@@ -850,8 +844,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns {
 			[Register ("getRowSpan", "()I", "GetGetRowSpanHandler")]
 			get {
 				const string __id = "getRowSpan.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 
 			[Register ("setRowSpan", "(I)V", "GetSetRowSpan_IHandler")]

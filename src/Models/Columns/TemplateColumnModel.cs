@@ -197,8 +197,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns
 				// The id is the method name and JNI signature joined by a dot, and it must match
 				// the Register attribute.
 				const string __id = "isHasDisplayTemplate.()Z";
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -229,8 +228,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 			// TransferLocalRef hands the returned local reference to the wrapper, which becomes
 			// responsible for releasing it.
-			var __rsval = global::Java.Lang.Object.GetObject<global::DevExpress.XamarinAndroid.Grid.IEditViewProvider> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-			return __rsval;
+			return global::Java.Lang.Object.GetObject<global::DevExpress.XamarinAndroid.Grid.IEditViewProvider> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate GetCreateViewProviderHandler ()
@@ -258,8 +256,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns
 		{
 			const string __id = "createViewProvider.()Lcom/devexpress/dxgrid/providers/ViewProvider;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-			var __rsval = global::Java.Lang.Object.GetObject<global::DevExpress.XamarinAndroid.Grid.IViewProvider> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-			return __rsval;
+			return global::Java.Lang.Object.GetObject<global::DevExpress.XamarinAndroid.Grid.IViewProvider> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 	}

@@ -197,8 +197,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns
 			const string __id = "createEditViewProvider.()Lcom/devexpress/dxgrid/providers/EditViewProvider;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 			// The wrapper takes ownership of the returned local reference.
-			var __rsval = global::Java.Lang.Object.GetObject<global::DevExpress.XamarinAndroid.Grid.IEditViewProvider> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-			return __rsval;
+			return global::Java.Lang.Object.GetObject<global::DevExpress.XamarinAndroid.Grid.IEditViewProvider> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate GetCreateViewProviderHandler ()
@@ -225,8 +224,7 @@ namespace Com.Devexpress.Dxgrid.Models.Columns
 		{
 			const string __id = "createViewProvider.()Lcom/devexpress/dxgrid/providers/ViewProvider;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-			var __rsval = global::Java.Lang.Object.GetObject<global::DevExpress.XamarinAndroid.Grid.IViewProvider> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-			return __rsval;
+			return global::Java.Lang.Object.GetObject<global::DevExpress.XamarinAndroid.Grid.IViewProvider> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 	}
