@@ -14,6 +14,6 @@ namespace Com.Devexpress.Dxgrid.Models.Columns
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxgrid.models.columns']/interface[@name='CustomAppearanceProvider']/method[@name='getCustomAppearance' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getCustomAppearance", "(I)Lcom/devexpress/dxgrid/models/appearance/AppearanceBase;", "GetGetCustomAppearance_IHandler:Com.Devexpress.Dxgrid.Models.Columns.ICustomAppearanceProviderInvoker, Grid")]
-		global::DevExpress.XamarinAndroid.Grid.Appearance.AppearanceBase GetCustomAppearance (int p0);
+		global::DevExpress.XamarinAndroid.Grid.Appearance.AppearanceBase GetCustomAppearance (int rowIndex);
 	}
 }

@@ -82,26 +82,27 @@ namespace Com.Devexpress.Dxgrid.Models.Columns
 		}
 
 		/// <summary>
-		/// Entry point for Java calls into a managed implementation. p0 passes through unchanged,
-		/// and the appearance returned is converted to a new local reference for Java to own.
+		/// Entry point for Java calls into a managed implementation. rowIndex passes through
+		/// unchanged, and the appearance returned is converted to a new local reference for Java to
+		/// own.
 		/// </summary>
-		static IntPtr n_GetCustomAppearance_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static IntPtr n_GetCustomAppearance_I (IntPtr jnienv, IntPtr native__this, int rowIndex)
 		{
 			global::Com.Devexpress.Dxgrid.Models.Columns.ICustomAppearanceProvider __this = global::Java.Lang.Object.GetObject<global::Com.Devexpress.Dxgrid.Models.Columns.ICustomAppearanceProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.GetCustomAppearance (p0));
+			return JNIEnv.ToLocalJniHandle (__this.GetCustomAppearance (rowIndex));
 		}
 
 		IntPtr id_getCustomAppearance_I;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxgrid.models.columns']/interface[@name='CustomAppearanceProvider']/method[@name='getCustomAppearance' and count(parameter)=1 and parameter[1][@type='int']]"
-		public unsafe global::DevExpress.XamarinAndroid.Grid.Appearance.AppearanceBase GetCustomAppearance (int p0)
+		public unsafe global::DevExpress.XamarinAndroid.Grid.Appearance.AppearanceBase GetCustomAppearance (int rowIndex)
 		{
 			// The method ID is looked up on the object's runtime class on first use and then
 			// cached per instance.
 			if (id_getCustomAppearance_I == IntPtr.Zero)
 				id_getCustomAppearance_I = JNIEnv.GetMethodID (class_ref, "getCustomAppearance", "(I)Lcom/devexpress/dxgrid/models/appearance/AppearanceBase;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (rowIndex);
 			return global::Java.Lang.Object.GetObject<global::DevExpress.XamarinAndroid.Grid.Appearance.AppearanceBase> (JNIEnv.CallObjectMethod (Handle, id_getCustomAppearance_I, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
