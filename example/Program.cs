@@ -1,4 +1,4 @@
-// The library's one short example: each job of the bindings, run on the stand-in (stubs/), printing
+// The library's one short example: each part of the bindings, run on the stand-in (stubs/), printing
 // what the Java side gives back.
 using System;
 using System.Collections.Generic;
@@ -16,7 +16,7 @@ static void Show (string title, GridColumnModel column)
 		+ $"sort {column.SortOrder}, fixed {column.FixedStyle}"
 		+ (column is TextColumnModelBase text ? $", line break {text.LineBreakMode}" : ""));
 
-// Job 1: text columns through each of the four constructors.
+// Text columns through each of the four constructors.
 Console.WriteLine ("== Text columns");
 var name = new TextColumnModel ("Name", "Full name");
 Show ("2 arguments", name);
@@ -26,7 +26,7 @@ Show ("6 arguments", new TextColumnModel ("Notes", "Notes", null, ColumnSortOrde
 name.LineBreakMode = LineBreakMode.WordWrap;
 Console.WriteLine ($"Line break mode set on Name: {name.LineBreakMode}");
 
-// Jobs 2-6: one column of each other kind, with the providers Java makes or keeps.
+// One column of each other kind, with the providers Java makes or keeps.
 Console.WriteLine ("== Column kinds");
 var caller = new CallerProvider ();
 GridColumnModel[] kinds = [
@@ -43,7 +43,7 @@ foreach (var column in kinds) {
 		+ (column is TemplateColumnModel template ? $", display template {template.IsHasDisplayTemplate}" : ""));
 }
 
-// Job 7: the layout and look settings of one column, read back from Java.
+// The layout and look settings of one column, read back from Java.
 Console.WriteLine ("== Column settings");
 var settings = new TextColumnModel ("City", "City");
 Console.WriteLine ($"Before: gravity {settings.Gravity}, horizontal {settings.HorizontalContentAlignment} (base {settings.BaseHorizontalContentAlignment}), "
@@ -63,13 +63,13 @@ Console.WriteLine ($"After: auto filter {settings.AllowAutoFilter}, column {sett
 Console.WriteLine ($"  cells {settings.CellAppearance}, header {settings.HeaderAppearance}, header text {settings.GridHeaderTextAppearance}");
 Console.WriteLine ($"  view {settings.ViewProvider}, editor {settings.EditViewProvider}");
 
-// Job 9: a custom column whose override Java reaches, and one calling the base.
+// A custom column whose override Java reaches, and one calling the base.
 Console.WriteLine ("== Custom columns");
 Console.WriteLine ($"Override: view {new OwnDisplayColumn (caller).ViewProvider}");
 Console.WriteLine ($"Base call: view {new BaseCallingColumn ().ViewProvider}");
 
-// Jobs 8 and 10: an edit form on one row of a three-field data provider; Id is read-only and City
-// is drawn with a per-row appearance that Java asks the column's C# provider for.
+// An edit form on one row of a three-field data provider; Id is read-only and City is drawn with
+// a per-row appearance that Java asks the column's C# provider for.
 Console.WriteLine ("== Edit form");
 var rows = new List<Dictionary<string, string>> {
 	new () { ["Name"] = "Ann", ["City"] = "Oslo", ["Id"] = "1" },
